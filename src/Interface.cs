@@ -3,8 +3,6 @@ using System;
 
 using System.Windows.Forms;
 
-using Velnolio.Includes.Process;
-using Velnolio.Includes.FileOperations;
 using Velnolio.Includes.GUI;
 #endregion
 #pragma warning disable 1591
