@@ -15,7 +15,7 @@ namespace Velnolio.Example
 		public static void Main(string[] args)
 		{
 			Interface.TellUser(args[0], args[1]);
-			Console.WriteLine(Interface.AskUser("Did you read: " + args[0] + "?", args[1]));
+			Console.WriteLine(Interface.AskUser("Did you read \"" + args[0] + "\"?", args[1]));
 		}
 	}
 }

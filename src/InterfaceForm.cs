@@ -1,6 +1,7 @@
 #region imports
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 using Velnolio.Includes.GUI;
@@ -10,7 +11,8 @@ using Velnolio.Includes.GUI;
 namespace Velnolio.Forms
  {
 	/// <summary>
-	/// The dialog that Interface opens: a message with an OK button when value is null.
+	/// The dialog that Interface opens: a message with an OK button when value is null, else a
+	/// question with Yes and No buttons whose answer is written into value.
 	/// </summary>
 	public class InterfaceForm : Form
 	{
@@ -32,7 +34,23 @@ namespace Velnolio.Forms
 			label.Location = new Point(12, 12);
 			this.Controls.Add(label);
 
-			this.AddButton("OK");
+			Button[] buttons = value == null
+				? new Button[] { this.AddButton("OK") }
+				: new Button[] { this.AddButton("Yes"), this.AddButton("No") };
+			// Yes writes true into the boxed bool that the caller handed in and reads back
+			// after the form closes; the box itself is changed, not this reference.
+			if (value != null)
+				buttons[0].Click += delegate
+				{
+					value.GetType().GetField("m_value", BindingFlags.NonPublic | BindingFlags.Instance)
+						.SetValue(value, true);
+				};
+			if (focus != InterfaceConst.Focus.NoFocus)
+				this.ActiveControl = buttons[focus == InterfaceConst.Focus.Yes ? 0 : 1];
+
+			// Windows Forms focuses the first button it can tab to, so with NoFocus it can tab to none.
+			foreach (Button button in buttons)
+				button.TabStop = focus != InterfaceConst.Focus.NoFocus;
 		}
 		#endregion
 

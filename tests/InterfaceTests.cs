@@ -83,5 +83,32 @@ namespace Velnolio.Tests
 			Assert.Equal("", title);
 		}
 		#endregion
+
+		#region AskUser
+		[Theory]
+		[InlineData("Yes", true)]
+		[InlineData("No", false)]
+		[InlineData(null, false)]
+		public void AskUserReturnsTheAnswerOrFalseWhenClosed(string button, bool expected)
+		{
+			bool closedByButton = false;
+			WhenOpen(form => closedByButton = button == null || Click(form, button));
+			Assert.Equal(expected, Interface.AskUser("Save?", "Editor"));
+			Assert.True(closedByButton);
+		}
+
+		[Theory]
+		[InlineData(InterfaceConst.Focus.Yes, new[] { "Yes" })]
+		[InlineData(InterfaceConst.Focus.No, new[] { "No" })]
+		[InlineData(InterfaceConst.Focus.NoFocus, new string[0])]
+		public void AskUserStartsWithTheFocusOnTheChosenButton(InterfaceConst.Focus focus, string[] expected)
+		{
+			string[] focused = null;
+			WhenOpen(form => focused = form.Controls.Cast<Control>()
+				.Where(control => control.Focused).Select(control => control.Text).ToArray());
+			Interface.AskUser("Save?", focus);
+			Assert.Equal(expected, focused);
+		}
+		#endregion
 	}
 }
