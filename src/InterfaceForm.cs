@@ -48,9 +48,20 @@ namespace Velnolio.Forms
 			if (focus != InterfaceConst.Focus.NoFocus)
 				this.ActiveControl = buttons[focus == InterfaceConst.Focus.Yes ? 0 : 1];
 
-			// Windows Forms focuses the first button it can tab to, so with NoFocus it can tab to none.
+			// The colours come in order: the form's back colour, the buttons' back colour, the
+			// buttons' fore colour; a null one stays as Windows Forms sets it.
+			ValueType[] given = colors ?? new ValueType[] { bColor, BbColor, BfColor };
+			if (given[0] != null)
+				this.BackColor = (Color)given[0];
 			foreach (Button button in buttons)
+			{
+				// Windows Forms focuses the first button it can tab to, so with NoFocus it can tab to none.
 				button.TabStop = focus != InterfaceConst.Focus.NoFocus;
+				if (given[1] != null)
+					button.BackColor = (Color)given[1];
+				if (given[2] != null)
+					button.ForeColor = (Color)given[2];
+			}
 		}
 		#endregion
 

@@ -110,5 +110,23 @@ namespace Velnolio.Tests
 			Assert.Equal(expected, focused);
 		}
 		#endregion
+
+		#region Colours
+		[Fact]
+		public void ColoursGivenAsThreeOrAsAnArrayColourTheFormAndItsButtons()
+		{
+			Color[] seen = null;
+			Action<Form> read = form => seen = new[] { form.BackColor }.Concat(form.Controls.OfType<Button>()
+				.SelectMany(button => new[] { button.BackColor, button.ForeColor })).ToArray();
+
+			WhenOpen(read);
+			Interface.AskUser("Save?", Color.Navy, Color.Gold, Color.White);
+			Assert.Equal(new[] { Color.Navy, Color.Gold, Color.White, Color.Gold, Color.White }, seen);
+
+			WhenOpen(read);
+			Interface.TellUser("Saved.", new ValueType[] { null, Color.Gold, Color.White });
+			Assert.Equal(new[] { Control.DefaultBackColor, Color.Gold, Color.White }, seen);
+		}
+		#endregion
 	}
 }
