@@ -34,17 +34,20 @@ namespace Velnolio.Forms
 			label.Location = new Point(12, 12);
 			this.Controls.Add(label);
 
-			Button[] buttons = value == null
-				? new Button[] { this.AddButton("OK") }
-				: new Button[] { this.AddButton("Yes"), this.AddButton("No") };
-			// Yes writes true into the boxed bool that the caller handed in and reads back
-			// after the form closes; the box itself is changed, not this reference.
-			if (value != null)
+			Button[] buttons;
+			if (value == null)
+				buttons = new Button[] { this.AddButton("OK") };
+			else
+			{
+				buttons = new Button[] { this.AddButton("Yes"), this.AddButton("No") };
+				// Yes writes true into the boxed bool that the caller handed in and reads back
+				// after the form closes; the box itself is changed, not this reference.
 				buttons[0].Click += delegate
 				{
 					value.GetType().GetField("m_value", BindingFlags.NonPublic | BindingFlags.Instance)
 						.SetValue(value, true);
 				};
+			}
 			if (focus != InterfaceConst.Focus.NoFocus)
 				this.ActiveControl = buttons[focus == InterfaceConst.Focus.Yes ? 0 : 1];
 
