@@ -36,7 +36,7 @@ namespace Velnolio.Forms
 			,ValueType bColor, ValueType BbColor, ValueType BfColor
 		    ,ValueType[] colors)
 		{
-			InterfaceForm form3 =
+			InterfaceForm form =
 				new InterfaceForm(text 
 				                  	, header
 				                  	, null
@@ -46,16 +46,16 @@ namespace Velnolio.Forms
 
 			// A null value slot means no answer is collected, and the dialog blocks until the user
 			// closes it.
-			form3.ShowDialog();
+			form.ShowDialog();
 			// A form shown with ShowDialog is not disposed when it closes, so every TellUser
 			// overload releases its own form.
-			form3.Dispose();
+			form.Dispose();
 		}
 		
 		public static void TellUser(string text, string header
 			,ValueType[] colors)
 		{
-			InterfaceForm form3 =
+			InterfaceForm form =
 				new InterfaceForm(text 
 				                  	, header
 				                  	, null
@@ -63,14 +63,14 @@ namespace Velnolio.Forms
 				                  	, null, null, null
 				                  	, colors);
 
-			form3.ShowDialog();
-			form3.Dispose();
+			form.ShowDialog();
+			form.Dispose();
 		}
 
 		public static void TellUser(string text, string header
 			,ValueType bColor, ValueType BbColor, ValueType BfColor)
 		{
-			InterfaceForm form3 =
+			InterfaceForm form =
 				new InterfaceForm(text 
 				                  	, header
 				                  	, null
@@ -78,14 +78,14 @@ namespace Velnolio.Forms
 				                  	,bColor, BbColor, BfColor
 				                  	, null);
 
-			form3.ShowDialog();
-			form3.Dispose();
+			form.ShowDialog();
+			form.Dispose();
 		}
 		
 		public static void TellUser(string text
 			,ValueType[] colors)
 		{
-			InterfaceForm form3 =
+			InterfaceForm form =
 				new InterfaceForm(text 
 				                  	, null
 				                  	, null
@@ -93,14 +93,14 @@ namespace Velnolio.Forms
 				                  	, null, null, null
 				                  	, colors);
 
-			form3.ShowDialog();
-			form3.Dispose();
+			form.ShowDialog();
+			form.Dispose();
 		}
 
 		public static void TellUser(string text
 			,ValueType bColor, ValueType BbColor, ValueType BfColor)
 		{
-			InterfaceForm form3 =
+			InterfaceForm form =
 				new InterfaceForm(text 
 				                  	, null
 				                  	, null
@@ -108,15 +108,15 @@ namespace Velnolio.Forms
 				                  	, bColor, BbColor, BfColor
 				                  	, null);
 
-			form3.ShowDialog();
-			form3.Dispose();
+			form.ShowDialog();
+			form.Dispose();
 		}
 
 		public static void TellUser(string text
 			,string header
 			)
 		{
-			InterfaceForm form3 =
+			InterfaceForm form =
 				new InterfaceForm(text 
 				                  	, header
 				                  	, null
@@ -124,15 +124,15 @@ namespace Velnolio.Forms
 				                  	, null, null, null
 				                  	, null);
 			
-			form3.ShowDialog();
-			form3.Dispose();
+			form.ShowDialog();
+			form.Dispose();
 		}
 		
 		
 		public static void TellUser(string text
 			)
 		{
-			InterfaceForm form3 =
+			InterfaceForm form =
 				new InterfaceForm(text 
 				                  	, null
 				                  	, null
@@ -140,8 +140,8 @@ namespace Velnolio.Forms
 				                  	, null, null, null
 				                  	, null);
 			
-			form3.ShowDialog();
-			form3.Dispose();
+			form.ShowDialog();
+			form.Dispose();
 		}
 		#endregion
 		
@@ -157,29 +157,29 @@ namespace Velnolio.Forms
             , ValueType[] colors)
 		{
 			//      *** Create bool value ***
-			InterfaceForm form3;
+			InterfaceForm form;
 			// The bool is boxed as a ValueType so the form gets a reference to a shared object
 			// rather than a copy of the value. A non-null third argument is what separates a
 			// question from a plain message.
-			ValueType createValue = false;
+			ValueType boxedAnswer = false;
 			
 			//      *** Show MessageBox
-			form3 =
+			form =
 				new InterfaceForm(text 
 				                  	, header
-				                  	, createValue
+				                  	, boxedAnswer
 					                , focus
 				                  	,bColor, BbColor, BfColor
 				                  	, colors);
 			
-			form3.ShowDialog();
+			form.ShowDialog();
 			// ShowDialog blocks until the form closes. The answer is then read from the same boxed
 			// object that was handed to the form, so only changes made inside that box show up
 			// here; if the box is never written, the result stays false.
-			bool answer = (bool)createValue;
+			bool answer = (bool)boxedAnswer;
 			// The answer is taken before disposal. A form shown with ShowDialog is not disposed
 			// when it closes, so it has to be released here.
-			form3.Dispose();
+			form.Dispose();
 			return answer;
 		}
 		
