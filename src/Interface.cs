@@ -21,11 +21,6 @@ namespace Velnolio.Forms
 		{
 		}
 		
-		private void ek()
-		{
-			
-		}
-		
 		#endregion
 
 		#region Methods:Public
